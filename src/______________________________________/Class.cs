@@ -1,0 +1,7 @@
+namespace ПрофессиональныйТехническийУниверситет
+{
+    class Class
+    {
+        public static string log = "";
+    }
+}

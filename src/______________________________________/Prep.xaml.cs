@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ПрофессиональныйТехническийУниверситет
+{
+    /// <summary>
+    /// Prep.xaml
+    /// </summary>
+    public partial class Prep : Window
+    {
+        public Prep()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ПрофессиональныйТехническийУниверситет
+{
+    /// <summary>
+    /// Student.xaml
+    /// </summary>
+    public partial class Student : Window
+    {
+        Студенты студенты = new Студенты();
+        Профессиональный_технический_университетEntities db = new Профессиональный_технический_университетEntities();
+        public Student()
+        {
+            InitializeComponent();
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            MainWindow mn = new MainWindow();
+            mn.Show();
+            this.Hide();
+        }
+    }
+}
