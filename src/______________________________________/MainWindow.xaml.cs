@@ -30,7 +30,7 @@ namespace ПрофессиональныйТехническийУниверси
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-
+            Application.Current.Shutdown();
         }
     }
 }
