@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -13,6 +14,8 @@ namespace ПрофессиональныйТехническийУниверси
         public Student()
         {
             InitializeComponent();
+            студенты = db.Студенты.FirstOrDefault(r => r.Логин == Class.log) ?? студенты;
+            Number.Text = студенты.НомерГруппы.ToString();
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
