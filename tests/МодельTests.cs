@@ -11,12 +11,15 @@ namespace ПрофессиональныйТехническийУниверси
         public void ВходСравниваетЛогинИПарольСПользователями()
         {
             string login = "student", password = "secret";
-            // the condition of AutStud.Button_Click and AutPrep.Button_Click
-            string sql = ef.Пользователи.Where(r => r.Логин == login && r.Пароль == password).ToString();
+            // the conditions of AutStud.Button_Click and AutPrep.Button_Click
+            string sql = ef.Пользователи.Where(r => r.Логин == login && r.Пароль == password && r.Роль == "Студент").ToString();
+            string sqlPrep = ef.Пользователи.Where(r => r.Логин == login && r.Пароль == password && r.Роль == "Преподаватель").ToString();
 
             Assert.Contains("FROM [dbo].[Пользователи]", sql);
             Assert.Contains("[Логин] = @p__linq__0", sql);
             Assert.Contains("[Пароль] = @p__linq__1", sql);
+            Assert.Contains("(N'Студент' = [Extent1].[Роль])", sql);
+            Assert.Contains("(N'Преподаватель' = [Extent1].[Роль])", sqlPrep);
         }
 
         [Fact]

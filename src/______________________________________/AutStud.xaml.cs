@@ -20,7 +20,7 @@ namespace ПрофессиональныйТехническийУниверси
         {
             try
             {
-                if (ef.Пользователи.Where(r => r.Логин == Login.Text && r.Пароль == Password.Text).Count() > 0)
+                if (ef.Пользователи.Where(r => r.Логин == Login.Text && r.Пароль == Password.Text && r.Роль == "Студент").Count() > 0)
                 {
                     Class.log = Login.Text;
                     Student student = new Student();
