@@ -6,7 +6,7 @@ using System.Windows.Controls;
 namespace ПрофессиональныйТехническийУниверситет
 {
     /// <summary>
-    /// AutPrep.xaml
+    /// Interaction logic for AutPrep.xaml
     /// </summary>
     public partial class AutPrep : Window
     {

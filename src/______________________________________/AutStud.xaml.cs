@@ -6,7 +6,7 @@ using System.Windows.Controls;
 namespace ПрофессиональныйТехническийУниверситет
 {
     /// <summary>
-    /// AutStud.xaml
+    /// Interaction logic for AutStud.xaml
     /// </summary>
     public partial class AutStud : Window
     {

@@ -5,7 +5,7 @@ using System.Data.Entity;
 namespace ПрофессиональныйТехническийУниверситет
 {
     /// <summary>
-    /// MainWindow.xaml
+    /// Interaction logic for MainWindow.xaml
     /// </summary>
     public partial class MainWindow : Window
     {

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace ПрофессиональныйТехническийУниверситет
 {
     /// <summary>
-    /// Prep.xaml
+    /// Interaction logic for Prep.xaml
     /// </summary>
     public partial class Prep : Window
     {

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 namespace ПрофессиональныйТехническийУниверситет
 {
     /// <summary>
-    /// Student.xaml
+    /// Interaction logic for Student.xaml
     /// </summary>
     public partial class Student : Window
     {
